@@ -46,8 +46,7 @@ namespace AxobreMex
 			}
 			else
 			{
-				int __retVal = this.ocx.BottomHeight();
-				return __retVal;
+				return this.ocx.BottomHeight();
 			}
 		}
 
@@ -59,8 +58,7 @@ namespace AxobreMex
 			}
 			else
 			{
-				obreMex.BoxStyleEnum __retVal = this.ocx.Style;
-				return __retVal;
+				return this.ocx.Style;
 			}
 		}
 
@@ -72,8 +70,7 @@ namespace AxobreMex
 			}
 			else
 			{
-				string __retVal = this.ocx.Caption;
-				return __retVal;
+				return this.ocx.Caption;
 			}
 		}
 

@@ -46,8 +46,7 @@ namespace AxobreMex
 			}
 			else
 			{
-				obreMex.BackStyleEnum __retVal = this.ocx.BackStyle;
-				return __retVal;
+				return this.ocx.BackStyle;
 			}
 		}
 
@@ -63,8 +62,7 @@ namespace AxobreMex
 			}
 			else
 			{
-				int __retVal = this.ocx.BottomHeight();
-				return __retVal;
+				return this.ocx.BottomHeight();
 			}
 		}
 
@@ -76,8 +74,7 @@ namespace AxobreMex
 			}
 			else
 			{
-				obreMex.BoxStyleEnum __retVal = this.ocx.Style;
-				return __retVal;
+				return this.ocx.Style;
 			}
 		}
 
@@ -89,8 +86,7 @@ namespace AxobreMex
 			}
 			else
 			{
-				string __retVal = this.ocx.Caption;
-				return __retVal;
+				return this.ocx.Caption;
 			}
 		}
 
@@ -102,8 +98,7 @@ namespace AxobreMex
 			}
 			else
 			{
-				string __retVal = this.ocx.Info;
-				return __retVal;
+				return this.ocx.Info;
 			}
 		}
 
